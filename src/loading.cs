@@ -1,0 +1,27 @@
+using UnityEngine;
+using System.Collections;
+using UnityEngine.SceneManagement;
+
+/// <summary>
+/// Starts the wait as soon as the scene begins.
+/// </summary>
+public class loading : MonoBehaviour
+{
+	// Use this for initialization
+	void Start ()
+	{
+		StartCoroutine(Example());
+	}
+	
+	// Update is called once per frame
+	void Update ()
+    {
+
+	}
+    IEnumerator Example()
+    {
+        // Waits seven seconds of scaled time, then opens the car1 scene.
+        yield return new WaitForSeconds(7);
+        Application.LoadLevel("car1");
+    }
+}
