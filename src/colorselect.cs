@@ -84,7 +84,7 @@ public class colorselect : MonoBehaviour
     }
     public void car1sari()
     {
-        car1rengi.color = new Color(1f, 0.980392158f, float.PositiveInfinity, 1);
+        car1rengi.color = new Color(1f, 0.980392158f, 0, 1);
         PlayerPrefs.SetInt("sahinrenk1",10);
     }
     public void car1turkuaz()
@@ -150,7 +150,7 @@ public class colorselect : MonoBehaviour
     }
     public void car2sari()
     {
-        car2rengi.color = new Color(1f, 0.980392158f, float.PositiveInfinity, 1);
+        car2rengi.color = new Color(1f, 0.980392158f, 0, 1);
         PlayerPrefs.SetInt("sahinrenk2",10);
     }
     public void car2turkuaz()
@@ -213,7 +213,7 @@ public class colorselect : MonoBehaviour
     }
     public void car3sari()
     {
-        car3rengi.color = new Color(1f, 0.980392158f, float.PositiveInfinity, 1);
+        car3rengi.color = new Color(1f, 0.980392158f, 0, 1);
         PlayerPrefs.SetInt("sahinrenk3",10);
     }
     public void car3turkuaz()
@@ -276,7 +276,7 @@ public class colorselect : MonoBehaviour
     }
     public void car4sari()
     {
-        car4rengi.color = new Color(1f, 0.980392158f, float.PositiveInfinity, 1);
+        car4rengi.color = new Color(1f, 0.980392158f, 0, 1);
         PlayerPrefs.SetInt("sahinrenk4",10);
     }
     public void car4turkuaz()
@@ -340,7 +340,7 @@ public class colorselect : MonoBehaviour
     }
     public void car5sari()
     {
-        car5rengi.color = new Color(1f, 0.980392158f, float.PositiveInfinity, 1);
+        car5rengi.color = new Color(1f, 0.980392158f, 0, 1);
         PlayerPrefs.SetInt("sahinrenk5",10);
     }
     public void car5turkuaz()

@@ -61,7 +61,7 @@ if(PlayerPrefs.GetInt("sahinrenk1")==9)
 
 
 if(PlayerPrefs.GetInt("sahinrenk1")==10)
-{car1rengi.color=new Color (1f,0.98039216f, float.PositiveInfinity, 1f);}
+{car1rengi.color=new Color (1f,0.98039216f, 0f, 1f);}
 
 
 if(PlayerPrefs.GetInt("sahinrenk1")==11)
@@ -112,7 +112,7 @@ if(PlayerPrefs.GetInt("sahinrenk2")==9)
 
 
 if(PlayerPrefs.GetInt("sahinrenk2")==10)
-{car2rengi.color=new Color (1f,0.98039216f, float.PositiveInfinity, 1f);}
+{car2rengi.color=new Color (1f,0.98039216f, 0f, 1f);}
 
 
 if(PlayerPrefs.GetInt("sahinrenk2")==11)
@@ -161,7 +161,7 @@ if(PlayerPrefs.GetInt("sahinrenk3")==9)
 
 
 if(PlayerPrefs.GetInt("sahinrenk3")==10)
-{car3rengi.color=new Color (1f,0.98039216f, float.PositiveInfinity, 1f);}
+{car3rengi.color=new Color (1f,0.98039216f, 0f, 1f);}
 
 
 if(PlayerPrefs.GetInt("sahinrenk3")==11)
@@ -210,7 +210,7 @@ if(PlayerPrefs.GetInt("sahinrenk4")==9)
 
 
 if(PlayerPrefs.GetInt("sahinrenk4")==10)
-{car4rengi.color=new Color (1f,0.98039216f, float.PositiveInfinity, 1f);}
+{car4rengi.color=new Color (1f,0.98039216f, 0f, 1f);}
 
 
 if(PlayerPrefs.GetInt("sahinrenk4")==11)
@@ -259,7 +259,7 @@ if(PlayerPrefs.GetInt("sahinrenk5")==9)
 
 
 if(PlayerPrefs.GetInt("sahinrenk5")==10)
-{car5rengi.color=new Color (1f,0.98039216f, float.PositiveInfinity, 1f);}
+{car5rengi.color=new Color (1f,0.98039216f, 0f, 1f);}
 
 
 if(PlayerPrefs.GetInt("sahinrenk5")==11)
