@@ -10,6 +10,7 @@ public class HomeTests : GameTest
     static readonly string[] labels = { "car1yazi", "car2yazi", "car3yazi", "car4yazi", "car5yazi" };
     static readonly string[] colorPanels = { "car1colorpanel", "car2colorpanel", "car3colorpanel", "car4colorpanel", "car5colorpanel" };
     static readonly string[] carButtons = { "car1playbutton", "car2playbutton", "car3playbutton", "car4playbutton", "car5playbutton", "car1satinalbutton", "car2satinalbutton", "car3satinalbutton", "car4satinalbutton" };
+    static readonly string[] views = cars.Concat(labels).Concat(colorPanels).Concat(new[] { "storeicis", "kameraicis", "kameraicis2", "colorgecis", "arabasecmepanelplay" }).ToArray();
     static readonly string[] animators = { "kameraci", "kameraci2", "kameraci21", "kameraci3", "kameraci4", "kameraci5" };
 
     arabasecme Menu => Script<arabasecme>();
@@ -68,21 +69,19 @@ public class HomeTests : GameTest
         PlayerPrefs.SetInt("car", 2);
         Open("home");
         Menu.storeacme();
-        Assert.Equal(new[] { "car2", "car2yazi", "storeicis", "kameraicis", "kameraicis2" },
-            Shown(cars.Concat(labels).Concat(colorPanels).Concat(new[] { "storeicis", "kameraicis", "kameraicis2", "colorgecis", "arabasecmepanelplay" }).ToArray()));
+        Assert.Equal(new[] { "car2", "car2yazi", "storeicis", "kameraicis", "kameraicis2" }, Shown(views));
         Assert.All(animators, a => Assert.True(Flag(a, "kameragecis1")));
         Assert.False(Flag("kameraci", "kameragecis2"));
 
         Menu.coloracma();
-        Assert.Equal(new[] { "car2", "car2colorpanel", "kameraicis", "colorgecis" },
-            Shown(cars.Concat(labels).Concat(colorPanels).Concat(new[] { "storeicis", "kameraicis", "kameraicis2", "colorgecis" }).ToArray()));
+        Assert.Equal(new[] { "car2", "car2colorpanel", "kameraicis", "colorgecis" }, Shown(views));
         Menu.car4color();
         Assert.Equal(new[] { "car4", "car4colorpanel" }, Shown(cars.Concat(colorPanels).ToArray()));
         Assert.True(Flag("kameraci5", "kameragecis1"));
         Assert.Equal(4, PlayerPrefs.GetInt("car"));
 
         Menu.carpitime();
-        Assert.Equal(new[] { "car4" }, Shown(cars.Concat(labels).Concat(colorPanels).Concat(new[] { "storeicis", "kameraicis", "kameraicis2", "colorgecis", "arabasecmepanelplay" }).ToArray()));
+        Assert.Equal(new[] { "car4" }, Shown(views));
         Assert.All(animators, a => Assert.False(Flag(a, "kameragecis1")));
     }
 
