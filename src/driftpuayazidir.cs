@@ -32,22 +32,25 @@ public class driftpuayazidir : MonoBehaviour {
     public int dppuanasil;
     public int dps;
     public int oldu;
+    private int bekleyen;
 	// Use this for initialization
 	void Start () {
         // The display starts at 0 even if "drifpuanasili" already holds a stored value. The field
-        // dppuanasil also starts from its serialized value, not from storage.
+        // dppuanasil starts from storage, so the next banking adds to the points not yet cashed in.
+        dppuanasil = PlayerPrefs.GetInt("drifpuanasili");
         dpasilText.text="0";
         dpasilText2golge.text = "0";
 
 	}
     /// <summary>
-    /// Banks only if no drift is active after the wait. If sliding resumed within the 2 seconds,
-    /// the points keep accumulating instead.
+    /// Banks only if no drift is active after the wait and no later stop is still waiting. If
+    /// sliding resumed within the 2 seconds, the points keep accumulating instead.
     /// </summary>
     IEnumerator Example()
     {
         yield return new WaitForSeconds(2);
-       if(dps==0)
+        bekleyen--;
+       if(dps==0&&bekleyen==0)
         {
 
             dppuanasil=dppuanasil+dppuan;
@@ -83,6 +86,7 @@ public class driftpuayazidir : MonoBehaviour {
        else if (dps==0&&oldu==1)
         {
             // oldu is cleared so that only one banking coroutine starts per stop.
+            bekleyen++;
             StartCoroutine(Example());
             oldu = 0;
         }
@@ -145,12 +149,13 @@ public class driftpuayazidir : MonoBehaviour {
 	
 	}
     /// <summary>
-    /// Adds the banked total to the "driftpuanpara" currency and clears the stored total. The
-    /// in-memory dppuanasil field is left unchanged.
+    /// Adds the banked total to the "driftpuanpara" currency and clears the stored total and the
+    /// in-memory dppuanasil field, so the same points are not paid twice.
     /// </summary>
     public void puanhesaplabutton()
     {
         PlayerPrefs.SetInt("driftpuanpara", dppuanasil + PlayerPrefs.GetInt("driftpuanpara"));
         PlayerPrefs.SetInt("drifpuanasili", 0);
+        dppuanasil = 0;
     }
 }

@@ -35,6 +35,7 @@ public class menukodu : MonoBehaviour
     {
         reklamcilar.SetActive(true);
         reklamcilar2.SetActive(true);
+        Time.timeScale = 1;
         Application.LoadLevel("home");
     }
     public void homebuttonno()
@@ -55,6 +56,7 @@ public class menukodu : MonoBehaviour
     {
         reklamcilar.SetActive(true);
         reklamcilar2.SetActive(true);
+        Time.timeScale = 1;
         Application.LoadLevel(Application.loadedLevel);
     }
     /// <summary>
@@ -70,8 +72,8 @@ public class menukodu : MonoBehaviour
         Time.timeScale = 1;
     }
     /// <summary>
-    /// A time scale of zero freezes anything driven by scaled time until startbutton sets it back
-    /// to 1.
+    /// A time scale of zero freezes anything driven by scaled time until startbutton, or leaving
+    /// through the home or restart prompt, sets it back to 1.
     /// </summary>
     public void stopbutton()
     {

@@ -87,11 +87,10 @@ public class musictime : MonoBehaviour
     {
         trackNumber--;
 
-        // Adding 4 assumes four clips. With three clips, going left from 0 gives -1 + 4 = 3, which
-        // then wraps to 0.
+        // Going left from 0 gives the last clip of the at most four that playNextMusic goes round.
         if (trackNumber < 0)
         {
-            trackNumber = trackNumber + 4;
+            trackNumber = trackNumber + System.Math.Min(backgroundMusics.Length, 4);
         }
 
         if (trackNumber >= backgroundMusics.Length)

@@ -99,11 +99,16 @@ public class LevelTests : GameTest
     public void BankedPointsBecomeMoney()
     {
         PlayerPrefs.SetInt("driftpuanpara", 10);
+        PlayerPrefs.SetInt("drifpuanasili", 5);
         Open("car1");
         Drift(30);
         Wait(2.1f);
         Points.puanhesaplabutton();
-        Assert.Equal((40, 0), (PlayerPrefs.GetInt("driftpuanpara"), PlayerPrefs.GetInt("drifpuanasili")));
+        Assert.Equal((45, 0), (PlayerPrefs.GetInt("driftpuanpara"), PlayerPrefs.GetInt("drifpuanasili")));
+        Drift(30);
+        Wait(2.1f);
+        Points.puanhesaplabutton();
+        Assert.Equal(75, PlayerPrefs.GetInt("driftpuanpara"));
     }
 
     [Fact]
@@ -127,10 +132,14 @@ public class LevelTests : GameTest
         Assert.Equal(new[] { "restartyesmi" }, Shown("homeyesmi", "restartyesmi"));
         menu.restartbuttonno();
         Assert.Empty(Shown("homeyesmi", "restartyesmi"));
+        menu.stopbutton();
         menu.homebuttonyes();
         Assert.Equal(new[] { "reklamcilar", "reklamcilar2" }, Shown("reklamcilar", "reklamcilar2"));
         Wait(1f / 60);
         Assert.Equal("home", Scene);
+        Script<oyunabaslama>().sononay1();
+        Wait(7.1f);
+        Assert.Equal("car1", Scene);
     }
 
     [Fact]
@@ -139,9 +148,10 @@ public class LevelTests : GameTest
         Open("car1");
         Drift(30);
         var menu = Script<menukodu>();
+        menu.stopbutton();
         menu.restartbuttonyes();
         Wait(2f / 60);
-        Assert.Equal("car1", Scene);
+        Assert.Equal(("car1", 1f), (Scene, Time.timeScale));
         Assert.NotSame(menu, Script<menukodu>());
         Assert.Equal(0, Points.dppuan);
     }
