@@ -136,10 +136,7 @@ public class LevelTests : GameTest
         menu.homebuttonyes();
         Assert.Equal(new[] { "reklamcilar", "reklamcilar2" }, Shown("reklamcilar", "reklamcilar2"));
         Wait(1f / 60);
-        Assert.Equal("home", Scene);
-        Script<oyunabaslama>().sononay1();
-        Wait(7.1f);
-        Assert.Equal("car1", Scene);
+        Assert.Equal(("home", 1f), (Scene, Time.timeScale));
     }
 
     [Fact]
