@@ -46,12 +46,12 @@ public class colorselect : MonoBehaviour
     }
     public void car1gri()
     {
-        car1rengi.color = new Color(0.533333337f, 0.533333337f, 0.533333337f, 1);
+        car1rengi.color = new Color(0.53333336f, 0.53333336f, 0.53333336f, 1);
         PlayerPrefs.SetInt("sahinrenk1",3);
     }
     public void car1koyuyesil()
     {
-        car1rengi.color = new Color(0.117647059f, 0.454901963f, 0.149019608f, 1);
+        car1rengi.color = new Color(0.11764706f, 0.45490196f, 0.14901961f, 1);
         PlayerPrefs.SetInt("sahinrenk1",4);
     }
     /// <summary>
@@ -64,37 +64,37 @@ public class colorselect : MonoBehaviour
     }
     public void car1mavi()
     {
-        car1rengi.color = new Color(0, 0.184313729f, 1, 1);
+        car1rengi.color = new Color(0, 0.18431373f, 1, 1);
         PlayerPrefs.SetInt("sahinrenk1",6);
     }
     public void car1mor()
     {
-        car1rengi.color = new Color(0.600000024f, 0.0980392173f, 0.556862772f, 1);
+        car1rengi.color = new Color(0.6f, 0.09803922f, 0.5568628f, 1);
         PlayerPrefs.SetInt("sahinrenk1",7);
     }
     public void car1pembe()
     {
-        car1rengi.color = new Color(0.968627453f, 0.427450985f, 0.960784376f, 1);
+        car1rengi.color = new Color(0.96862745f, 0.42745098f, 0.9607844f, 1);
         PlayerPrefs.SetInt("sahinrenk1",8);
     }
     public void car1petrol()
     {
-        car1rengi.color = new Color(0.309803933f, 0.819607855f, 0.196078435f, 1);
+        car1rengi.color = new Color(0.30980393f, 0.81960785f, 0.19607843f, 1);
         PlayerPrefs.SetInt("sahinrenk1",9);
     }
     public void car1sari()
     {
-        car1rengi.color = new Color(1f, 0.980392158f, 0, 1);
+        car1rengi.color = new Color(1f, 0.98039216f, 0, 1);
         PlayerPrefs.SetInt("sahinrenk1",10);
     }
     public void car1turkuaz()
     {
-        car1rengi.color = new Color(0.168627456f, 0.835294127f, 0.623529434f, 1);
+        car1rengi.color = new Color(0.16862746f, 0.8352941f, 0.62352943f, 1);
         PlayerPrefs.SetInt("sahinrenk1",11);
     }
     public void car1turuncu()
     {
-        car1rengi.color = new Color(1, 0.250980407f, 0, 1);
+        car1rengi.color = new Color(1, 0.2509804f, 0, 1);
         PlayerPrefs.SetInt("sahinrenk1",12);
     }
      /// <summary>
@@ -115,12 +115,12 @@ public class colorselect : MonoBehaviour
     }
     public void car2gri()
     {
-        car2rengi.color = new Color(0.533333337f, 0.533333337f, 0.533333337f, 1);
+        car2rengi.color = new Color(0.53333336f, 0.53333336f, 0.53333336f, 1);
         PlayerPrefs.SetInt("sahinrenk2",3);
     }
     public void car2koyuyesil()
     {
-        car2rengi.color = new Color(0.117647059f, 0.454901963f, 0.149019608f, 1);
+        car2rengi.color = new Color(0.11764706f, 0.45490196f, 0.14901961f, 1);
         PlayerPrefs.SetInt("sahinrenk2",4);
     }
     public void car2kırmızı()
@@ -130,37 +130,37 @@ public class colorselect : MonoBehaviour
     }
     public void car2mavi()
     {
-        car2rengi.color = new Color(0, 0.184313729f, 1, 1);
+        car2rengi.color = new Color(0, 0.18431373f, 1, 1);
         PlayerPrefs.SetInt("sahinrenk2",6);
     }
     public void car2mor()
     {
-        car2rengi.color = new Color(0.600000024f, 0.0980392173f, 0.556862772f, 1);
+        car2rengi.color = new Color(0.6f, 0.09803922f, 0.5568628f, 1);
         PlayerPrefs.SetInt("sahinrenk2",7);
     }
     public void car2pembe()
     {
-        car2rengi.color = new Color(0.968627453f, 0.427450985f, 0.960784376f, 1);
+        car2rengi.color = new Color(0.96862745f, 0.42745098f, 0.9607844f, 1);
         PlayerPrefs.SetInt("sahinrenk2",8);
     }
     public void car2petrol()
     {
-        car2rengi.color = new Color(0.309803933f, 0.819607855f, 0.196078435f, 1);
+        car2rengi.color = new Color(0.30980393f, 0.81960785f, 0.19607843f, 1);
         PlayerPrefs.SetInt("sahinrenk2",9);
     }
     public void car2sari()
     {
-        car2rengi.color = new Color(1f, 0.980392158f, 0, 1);
+        car2rengi.color = new Color(1f, 0.98039216f, 0, 1);
         PlayerPrefs.SetInt("sahinrenk2",10);
     }
     public void car2turkuaz()
     {
-        car2rengi.color = new Color(0.168627456f, 0.835294127f, 0.623529434f, 1);
+        car2rengi.color = new Color(0.16862746f, 0.8352941f, 0.62352943f, 1);
         PlayerPrefs.SetInt("sahinrenk2",11);
     }
     public void car2turuncu()
     {
-        car2rengi.color = new Color(1, 0.250980407f, 0, 1);
+        car2rengi.color = new Color(1, 0.2509804f, 0, 1);
         PlayerPrefs.SetInt("sahinrenk2",12);
     }
     /// <summary>
@@ -178,12 +178,12 @@ public class colorselect : MonoBehaviour
     }
     public void car3gri()
     {
-        car3rengi.color = new Color(0.533333337f, 0.533333337f, 0.533333337f, 1);
+        car3rengi.color = new Color(0.53333336f, 0.53333336f, 0.53333336f, 1);
         PlayerPrefs.SetInt("sahinrenk3",3);
     }
     public void car3koyuyesil()
     {
-        car3rengi.color = new Color(0.117647059f, 0.454901963f, 0.149019608f, 1);
+        car3rengi.color = new Color(0.11764706f, 0.45490196f, 0.14901961f, 1);
         PlayerPrefs.SetInt("sahinrenk3",4);
     }
     public void car3kırmızı()
@@ -193,37 +193,37 @@ public class colorselect : MonoBehaviour
     }
     public void car3mavi()
     {
-        car3rengi.color = new Color(0, 0.184313729f, 1, 1);
+        car3rengi.color = new Color(0, 0.18431373f, 1, 1);
         PlayerPrefs.SetInt("sahinrenk3",6);
     }
     public void car3mor()
     {
-        car3rengi.color = new Color(0.600000024f, 0.0980392173f, 0.556862772f, 1);
+        car3rengi.color = new Color(0.6f, 0.09803922f, 0.5568628f, 1);
         PlayerPrefs.SetInt("sahinrenk3",7);
     }
     public void car3pembe()
     {
-        car3rengi.color = new Color(0.968627453f, 0.427450985f, 0.960784376f, 1);
+        car3rengi.color = new Color(0.96862745f, 0.42745098f, 0.9607844f, 1);
         PlayerPrefs.SetInt("sahinrenk3",8);
     }
     public void car3petrol()
     {
-        car3rengi.color = new Color(0.309803933f, 0.819607855f, 0.196078435f, 1);
+        car3rengi.color = new Color(0.30980393f, 0.81960785f, 0.19607843f, 1);
         PlayerPrefs.SetInt("sahinrenk3",9);
     }
     public void car3sari()
     {
-        car3rengi.color = new Color(1f, 0.980392158f, 0, 1);
+        car3rengi.color = new Color(1f, 0.98039216f, 0, 1);
         PlayerPrefs.SetInt("sahinrenk3",10);
     }
     public void car3turkuaz()
     {
-        car3rengi.color = new Color(0.168627456f, 0.835294127f, 0.623529434f, 1);
+        car3rengi.color = new Color(0.16862746f, 0.8352941f, 0.62352943f, 1);
         PlayerPrefs.SetInt("sahinrenk3",11);
     }
     public void car3turuncu()
     {
-        car3rengi.color = new Color(1, 0.250980407f, 0, 1);
+        car3rengi.color = new Color(1, 0.2509804f, 0, 1);
         PlayerPrefs.SetInt("sahinrenk3",12);
     }
      /// <summary>
@@ -241,12 +241,12 @@ public class colorselect : MonoBehaviour
     }
     public void car4gri()
     {
-        car4rengi.color = new Color(0.533333337f, 0.533333337f, 0.533333337f, 1);
+        car4rengi.color = new Color(0.53333336f, 0.53333336f, 0.53333336f, 1);
         PlayerPrefs.SetInt("sahinrenk4",3);
     }
     public void car4koyuyesil()
     {
-        car4rengi.color = new Color(0.117647059f, 0.454901963f, 0.149019608f, 1);
+        car4rengi.color = new Color(0.11764706f, 0.45490196f, 0.14901961f, 1);
         PlayerPrefs.SetInt("sahinrenk4",4);
     }
     public void car4kırmızı()
@@ -256,37 +256,37 @@ public class colorselect : MonoBehaviour
     }
     public void car4mavi()
     {
-        car4rengi.color = new Color(0, 0.184313729f, 1, 1);
+        car4rengi.color = new Color(0, 0.18431373f, 1, 1);
         PlayerPrefs.SetInt("sahinrenk4",6);
     }
     public void car4mor()
     {
-        car4rengi.color = new Color(0.600000024f, 0.0980392173f, 0.556862772f, 1);
+        car4rengi.color = new Color(0.6f, 0.09803922f, 0.5568628f, 1);
         PlayerPrefs.SetInt("sahinrenk4",7);
     }
     public void car4pembe()
     {
-        car4rengi.color = new Color(0.968627453f, 0.427450985f, 0.960784376f, 1);
+        car4rengi.color = new Color(0.96862745f, 0.42745098f, 0.9607844f, 1);
         PlayerPrefs.SetInt("sahinrenk4",8);
     }
     public void car4petrol()
     {
-        car4rengi.color = new Color(0.309803933f, 0.819607855f, 0.196078435f, 1);
+        car4rengi.color = new Color(0.30980393f, 0.81960785f, 0.19607843f, 1);
         PlayerPrefs.SetInt("sahinrenk4",9);
     }
     public void car4sari()
     {
-        car4rengi.color = new Color(1f, 0.980392158f, 0, 1);
+        car4rengi.color = new Color(1f, 0.98039216f, 0, 1);
         PlayerPrefs.SetInt("sahinrenk4",10);
     }
     public void car4turkuaz()
     {
-        car4rengi.color = new Color(0.168627456f, 0.835294127f, 0.623529434f, 1);
+        car4rengi.color = new Color(0.16862746f, 0.8352941f, 0.62352943f, 1);
         PlayerPrefs.SetInt("sahinrenk4",11);
     }
     public void car4turuncu()
     {
-        car4rengi.color = new Color(1, 0.250980407f, 0, 1);
+        car4rengi.color = new Color(1, 0.2509804f, 0, 1);
         PlayerPrefs.SetInt("sahinrenk4",12);
     }
      /// <summary>
@@ -305,12 +305,12 @@ public class colorselect : MonoBehaviour
     }
     public void car5gri()
     {
-        car5rengi.color = new Color(0.533333337f, 0.533333337f, 0.533333337f, 1);
+        car5rengi.color = new Color(0.53333336f, 0.53333336f, 0.53333336f, 1);
         PlayerPrefs.SetInt("sahinrenk5",3);
     }
     public void car5koyuyesil()
     {
-        car5rengi.color = new Color(0.117647059f, 0.454901963f, 0.149019608f, 1);
+        car5rengi.color = new Color(0.11764706f, 0.45490196f, 0.14901961f, 1);
         PlayerPrefs.SetInt("sahinrenk5",4);
     }
     public void car5kırmızı()
@@ -320,37 +320,37 @@ public class colorselect : MonoBehaviour
     }
     public void car5mavi()
     {
-        car5rengi.color = new Color(0, 0.184313729f, 1, 1);
+        car5rengi.color = new Color(0, 0.18431373f, 1, 1);
         PlayerPrefs.SetInt("sahinrenk5",6);
     }
     public void car5mor()
     {
-        car5rengi.color = new Color(0.600000024f, 0.0980392173f, 0.556862772f, 1);
+        car5rengi.color = new Color(0.6f, 0.09803922f, 0.5568628f, 1);
         PlayerPrefs.SetInt("sahinrenk5",7);
     }
     public void car5pembe()
     {
-        car5rengi.color = new Color(0.968627453f, 0.427450985f, 0.960784376f, 1);
+        car5rengi.color = new Color(0.96862745f, 0.42745098f, 0.9607844f, 1);
         PlayerPrefs.SetInt("sahinrenk5",8);
     }
     public void car5petrol()
     {
-        car5rengi.color = new Color(0.309803933f, 0.819607855f, 0.196078435f, 1);
+        car5rengi.color = new Color(0.30980393f, 0.81960785f, 0.19607843f, 1);
         PlayerPrefs.SetInt("sahinrenk5",9);
     }
     public void car5sari()
     {
-        car5rengi.color = new Color(1f, 0.980392158f, 0, 1);
+        car5rengi.color = new Color(1f, 0.98039216f, 0, 1);
         PlayerPrefs.SetInt("sahinrenk5",10);
     }
     public void car5turkuaz()
     {
-        car5rengi.color = new Color(0.168627456f, 0.835294127f, 0.623529434f, 1);
+        car5rengi.color = new Color(0.16862746f, 0.8352941f, 0.62352943f, 1);
         PlayerPrefs.SetInt("sahinrenk5",11);
     }
     public void car5turuncu()
     {
-        car5rengi.color = new Color(1, 0.250980407f, 0, 1);
+        car5rengi.color = new Color(1, 0.2509804f, 0, 1);
         PlayerPrefs.SetInt("sahinrenk5",12);
     }
 }
