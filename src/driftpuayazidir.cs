@@ -46,7 +46,7 @@ public class driftpuayazidir : MonoBehaviour {
     /// Banks only if no drift is active after the wait and no later stop is still waiting. If
     /// sliding resumed within the 2 seconds, the points keep accumulating instead.
     /// </summary>
-    IEnumerator Example()
+    IEnumerator BankPointsAfterWait()
     {
         yield return new WaitForSeconds(2);
         bekleyen--;
@@ -87,7 +87,7 @@ public class driftpuayazidir : MonoBehaviour {
         {
             // oldu is cleared so that only one banking coroutine starts per stop.
             bekleyen++;
-            StartCoroutine(Example());
+            StartCoroutine(BankPointsAfterWait());
             oldu = 0;
         }
        // The tier blocks run in order and later ones override earlier ones, so the highest

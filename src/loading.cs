@@ -10,7 +10,7 @@ public class loading : MonoBehaviour
 	// Use this for initialization
 	void Start ()
 	{
-		StartCoroutine(Example());
+		StartCoroutine(OpenLevelAfterWait());
 	}
 	
 	// Update is called once per frame
@@ -18,7 +18,7 @@ public class loading : MonoBehaviour
     {
 
 	}
-    IEnumerator Example()
+    IEnumerator OpenLevelAfterWait()
     {
         // Waits seven seconds of scaled time, then opens the car1 scene.
         yield return new WaitForSeconds(7);
