@@ -5,10 +5,6 @@ namespace Velnotia.Admob
 {
     public class SampleSceneController : MonoBehaviour
     {
-        public SampleSceneController ()
-        {
-        }
-
         void Awake ()
         {
             // Keeps this object across scene loads.
